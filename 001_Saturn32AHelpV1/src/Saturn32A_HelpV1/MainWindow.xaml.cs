@@ -158,6 +158,7 @@ namespace Saturn32A_HelpV1
             // each item to its handler by name. Renaming a handler means renaming it in the XAML
             // as well.
             mainFrame.Navigate(new Uri("/Pages/Belbelix.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         //PERIFERICOS
@@ -166,21 +167,25 @@ namespace Saturn32A_HelpV1
             // "Periféricos" sits under "Operação" (_137). Its children "Teclado", "Mouse" and
             // "Impressão" use _4 to _6.
             mainFrame.Navigate(new Uri("/Pages/Perifericos.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_4(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Perifericos_Teclado.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_5(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Perifericos_Mouse.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_6(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Perifericos_Impressao.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         //CONTEUDO >>>>>>>>>>>>>>>>>>>>>>>>>>>>
@@ -190,34 +195,40 @@ namespace Saturn32A_HelpV1
         {
             // Bound to "Médicos" under "Operação". Its five children use _8 to _12.
             mainFrame.Navigate(new Uri("/Pages/Conteudo_Medicos.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_8(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Medico_Acesso.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_9(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Medico_Cadastro.xaml", UriKind.Relative));
+            e.Handled = true;
 
         }
 
         private void TreeViewItem_MouseLeftButtonUp_10(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Medico_Altera.xaml", UriKind.Relative));
+            e.Handled = true;
 
         }
 
         private void TreeViewItem_MouseLeftButtonUp_11(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Medico_Excluir.xaml", UriKind.Relative));
+            e.Handled = true;
 
         }
 
         private void TreeViewItem_MouseLeftButtonUp_12(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Medico_Localizar.xaml", UriKind.Relative));
+            e.Handled = true;
 
         }
 
@@ -227,16 +238,19 @@ namespace Saturn32A_HelpV1
             // Handler _1 belongs to "Navegador", which sits between "Periféricos" and "Médicos" in
             // the tree. Its children use _13 and _14.
             mainFrame.Navigate(new Uri("/Pages/Conteudo_Navegador.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_13(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Navegador_Acesso.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_14(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Navegador_Funcionamento.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         //CONTEUDOS >>> PACIENTES >>>>>>>>>>>>>>>
@@ -244,39 +258,46 @@ namespace Saturn32A_HelpV1
         {
             // Bound to "Pacientes" under "Operação". Its children use _16 to _21.
             mainFrame.Navigate(new Uri("/Pages/Conteudo_Pacientes.xaml", UriKind.Relative));
+            e.Handled = true;
 
         }
 
         private void TreeViewItem_MouseLeftButtonUp_16(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Paciente_Acesso.xaml", UriKind.Relative));
+            e.Handled = true;
 
         }
 
         private void TreeViewItem_MouseLeftButtonUp_17(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Paciente_Cadastrar.xaml", UriKind.Relative));
+            e.Handled = true;
 
         }
 
         private void TreeViewItem_MouseLeftButtonUp_18(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Paciente_Editar.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_19(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Paciente_Excluir.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_20(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Paciente_Rapida.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_21(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Paciente_Avancado.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         //CONTEUDOS >>> EXAMES >>>>>>>>>>>>>>
@@ -285,21 +306,25 @@ namespace Saturn32A_HelpV1
             // Bound to "Exames" under "Operação". _23 to _43 serve its subtree, including the
             // nested "Digitalizar" branch.
             mainFrame.Navigate(new Uri("/Pages/Conteudo_Exames.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_23(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Exame_Acesso.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_24(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Exame_Novo.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_25(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Exame_Digitalizar.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_26(object sender, MouseButtonEventArgs e)
@@ -307,91 +332,109 @@ namespace Saturn32A_HelpV1
             // _26 to _39 serve the children of "Digitalizar" (_25), with "Editando" (_29) and
             // "Visualizando" (_35) nested one level further.
             mainFrame.Navigate(new Uri("/Pages/Exame_Digitalizar_Movimentacao.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_27(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Exame_Digitalizar_Posicionando.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_28(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Exame_Digitalizar_Detectar.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_29(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Exame_Digitalizar_Editando.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_30(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Exame_Digitalizar_Editando_Tolerancia.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_31(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Exame_Digitalizar_Editando_Indice.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_32(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Exame_Digitalizar_Editando_Visualizacao.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_33(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Exame_Digitalizar_Editando_Aneis.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_34(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Exame_Digitalizar_Editando_Pupila.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_35(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Exame_Digitalizar_Visualizando.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_36(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Exame_Digitalizar_Visualizando_Escala.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_37(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Exame_Digitalizar_Visualizando_Visualizacao.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_38(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Exame_Digitalizar_Visualizando_Impressao.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_39(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Exame_Digitalizar_Gravando.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_40(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Exame_Excluir.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_41(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Exame_Visualizar.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_42(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Exame_Painel.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_43(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Exame_Diagnostico.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         /// <summary>
@@ -401,41 +444,49 @@ namespace Saturn32A_HelpV1
         private void TreeViewItem_MouseLeftButtonUp_45(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Laudo_Acesso.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_46(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Laudo_Criar.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_47(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Laudo_Edicao_Condicoes.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_48(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Laudo_Edicao_Informacoes.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_49(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Laudo_Edicao_Conclusao.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_50(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Laudo_Exemplo.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_51(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Laudo_Visualizar.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_52(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Laudo_Excluir.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_53(object sender, MouseButtonEventArgs e)
@@ -443,218 +494,261 @@ namespace Saturn32A_HelpV1
             // From here through _113, the handlers serve items under "Utilitários" (_139): Backup,
             // Calibração, Ferramentas, Tipos de Escalas, Tipos de Mapas, Lente and Índices.
             mainFrame.Navigate(new Uri("/Pages/Conteudo_Backup.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_54(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Backup_Acesso.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_55(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Backup_Fazendo.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_56(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Backup_Fazendo_CD.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_57(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Backup_Fazendo_Formatando.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_58(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Backup_Fazendo_Observacoes.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_59(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Backup_Fazendo_Automatico.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_60(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Backup_Fazendo_Manual.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_61(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Backup_Fazendo_Restaurar.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_62(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Conteudo_Calibracao.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_63(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Calibracao_Acesso.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_64(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Calibracao_Realizando.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_65(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Conteudo_Ferramentas.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_66(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Ferramentas_Acesso.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_67(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Ferramentas_Utilizacao.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_68(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Ferramentas_Utilizacao_Modulo.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_69(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Ferramentas_Utilizacao_Aplicativos.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_70(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Ferramentas_Utilizacao_Dados.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_71(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Ferramentas_Utilizacao_Configuracoes.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_72(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Ferramentas_Utilizacao_Banco.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_73(object sender, MouseButtonEventArgs e)
         {
             // Bound to "Tipos de Escalas" under "Utilitários".
             mainFrame.Navigate(new Uri("/Pages/Conteudo_TiposEscalas.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_74(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/TipoEscala_Relativa.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_75(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/TipoEscala_Absoluta.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_76(object sender, MouseButtonEventArgs e)
         {
             // Bound to "Tipos de Mapas" under "Utilitários". _77 to _95 serve its subtree.
             mainFrame.Navigate(new Uri("/Pages/Conteudo_TiposMapas.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_77(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Conteudo_MapaAxial.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_78(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/TipoMapa_Axial_Colorido.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_79(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/TipoMapa_Axial_3D.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_80(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/TipoMapa_Axial_Threshold.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_81(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/TipoMapa_Axial_Tabular.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_82(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/TipoMapa_Axial_Numerico.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_83(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/TipoMapa_Axial_Absoluto.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_84(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/TipoMapa_Diferencial.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_85(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/TipoMapa_Duplo.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_86(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/TipoMapa_Elevacao.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_87(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/TipoMapa_Elevacao_Personalizando.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_88(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/TipoMapa_Elevacao_Personalizando_EscalaMaximo.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_89(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/TipoMapa_Elevacao_Personalizando_EscalaCentral.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_90(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/TipoMapa_Elevacao_Personalizando_EscalaSomente.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_91(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/TipoMapa_Elevacao_Personalizando_Raio.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_92(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/TipoMapa_MultiMapas.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_93(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Conteudo_MapaRefrativo.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_94(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/TipoMapa_Refrativo_PSF.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_95(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/TipoMapa_Tangencial.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         //CONTEUDOS >>> LENTE >>>>>>>>>>>>>>>>>>
@@ -663,76 +757,91 @@ namespace Saturn32A_HelpV1
             // Bound to "Lente", which in the tree sits under "Utilitários" even though the section
             // comment above groups it as content.
             mainFrame.Navigate(new Uri("/Pages/Conteudo_Lente.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_97(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Lente_Acesso.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_98(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Lente_Tela.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_99(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Lente_Metodos.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_100(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Lente_Metodos_Caixa.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_101(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Lente_Metodos_Caixa_Cadastro.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_102(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Lente_Metodos_Caixa_Exclui.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_103(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Lente_Metodos_DadosRefracao.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_104(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Lente_Metodos_DadosPrescricao.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_105(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Lente_Mapas.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_106(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Lente_Mapa_Axial.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_107(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Lente_Mapa_Fluoresceina.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_108(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Lente_Grafico_Meridiano.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_109(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Lente_Grafico_Circunferencia.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_110(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Lente_Imprimir.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         //CONTEUDOS >>> INDICES >>>>>>>>>>>>>>>>
@@ -741,16 +850,19 @@ namespace Saturn32A_HelpV1
             // Bound to "Índices" under "Utilitários". Its children "IS" and "KISA" use _112 and
             // _113.
             mainFrame.Navigate(new Uri("/Pages/Conteudo_Indice.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_112(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Indice_IS.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_113(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Indice_KISA.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         //CONTEUDOS >>> ORTOCERATOLOGIA >>>>>>>>
@@ -759,75 +871,89 @@ namespace Saturn32A_HelpV1
             // Handlers _114 to _127 serve the children of "Ortoceratologia" (_141), which in the
             // tree sits under "Utilitários".
             mainFrame.Navigate(new Uri("/Pages/Ortoceratologia_Modulo.xaml", UriKind.Relative));
+            e.Handled = true;
 
         }
 
         private void TreeViewItem_MouseLeftButtonUp_115(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Ortoceratologia_Realizando.xaml", UriKind.Relative));
+            e.Handled = true;
 
         }
 
         private void TreeViewItem_MouseLeftButtonUp_116(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Ortoceratologia_Realizando_Novo.xaml", UriKind.Relative));
+            e.Handled = true;
 
         }
 
         private void TreeViewItem_MouseLeftButtonUp_117(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Ortoceratologia_Realizando_Digitalizar.xaml", UriKind.Relative));
+            e.Handled = true;
 
         }
 
         private void TreeViewItem_MouseLeftButtonUp_118(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Ortoceratologia_Realizando_Digitalizar_Movimentacao.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_119(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Ortoceratologia_Realizando_Digitalizar_Posicionando.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_120(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Ortoceratologia_Realizando_Detectar.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_121(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Ortoceratologia_Realizando_Detectar_Editando.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_122(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Ortoceratologia_Realizando_Detectar_DIV.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_123(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Ortoceratologia_Realizando_Visualizando.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_124(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Ortoceratologia_Realizando_Visualizando_Impressao.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_125(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Ortoceratologia_Realizando_Salvando.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_126(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Ortoceratologia_Rever.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_127(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Ortoceratologia_Rever_MapaMultiOrto.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         //ANALISES TOPOGRAFICA>>>>>>>>>>>>>>>>>>>
@@ -835,6 +961,7 @@ namespace Saturn32A_HelpV1
         {
             // Bound to "Análises Topográficas" under "Introdução".
             mainFrame.Navigate(new Uri("/Pages/AT.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_129(object sender, MouseButtonEventArgs e)
@@ -842,17 +969,20 @@ namespace Saturn32A_HelpV1
             // Bound to "Equipamento" under "Saturn32A" (_136). "Componentes" and "Reposição"
             // follow as _130 and _131.
             mainFrame.Navigate(new Uri("/Pages/Saturn32A.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
 
         private void TreeViewItem_MouseLeftButtonUp_130(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Componentes.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_131(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Reposicao.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_132(object sender, MouseButtonEventArgs e)
@@ -866,11 +996,13 @@ namespace Saturn32A_HelpV1
         {
             // Bound to "Ajuda" under "Introdução". "Avisos" follows as _134.
             mainFrame.Navigate(new Uri("/Pages/Ajuda.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_134(object sender, MouseButtonEventArgs e)
         {
             mainFrame.Navigate(new Uri("/Pages/Avisos.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_135(object sender, MouseButtonEventArgs e)
@@ -911,12 +1043,14 @@ namespace Saturn32A_HelpV1
         {
             // Bound to the "Ortoceratologia" item under "Utilitários".
             mainFrame.Navigate(new Uri("/Pages/Conteudo_Ortoceratologia.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_142(object sender, MouseButtonEventArgs e)
         {
             // Bound to "Mapa da Ajuda" under "Introdução".
             mainFrame.Navigate(new Uri("/Pages/MapaAjuda.xaml", UriKind.Relative));
+            e.Handled = true;
         }
 
         private void TreeViewItem_MouseLeftButtonUp_143(object sender, MouseButtonEventArgs e)
