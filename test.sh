@@ -11,4 +11,5 @@ fi
 dotnet build Saturn32A.sln -c Release
 runner="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 xvfb-run -a -s "-screen 0 1366x768x24" mono "$runner" \
-    002_ServiceSolaris/Tests/bin/Release/net48/ServiceSolaris.Tests.dll
+    002_ServiceSolaris/Tests/bin/Release/net48/ServiceSolaris.Tests.dll \
+    001_Saturn32AHelpV1/Tests/bin/Release/net48/Saturn32A_HelpV1.Tests.dll
