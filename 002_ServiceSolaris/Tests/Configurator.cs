@@ -17,6 +17,7 @@ namespace ServiceSolaris.Tests
     {
         private static readonly BlockingCollection<Action> runs = new BlockingCollection<Action>();
         private readonly ManualResetEvent ended = new ManualResetEvent(false);
+        private IAsyncResult clicked;
         public readonly Configuracao Form;
 
         static Configurator()
@@ -61,8 +62,8 @@ namespace ServiceSolaris.Tests
 
         public void WaitUntilReady() => Assert.NotNull(WaitFor(() => Ui(() => Find<Button>("btnVoltarConfig").Enabled ? "" : null)));
 
-        // Clicks without waiting, as the click may open a modal message.
-        public void Click(string button) => Form.BeginInvoke(new Action(() => Find<Button>(button).PerformClick()));
+        // Clicks without waiting, as the click may open a modal message; Message waits for it.
+        public void Click(string button) => clicked = Form.BeginInvoke(new Action(() => Find<Button>(button).PerformClick()));
 
         public void Choose(int box, string position) => Ui(() =>
         {
@@ -71,7 +72,8 @@ namespace ServiceSolaris.Tests
             combo.SelectedItem = position;
         });
 
-        // The text of the message shown next, which it then closes; null when none is shown.
+        // The text of the message shown next, which it then closes, and waits for the click that
+        // showed it to return; null when none is shown.
         public string Message(int milliseconds = 3000)
         {
             Form box = WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm"), milliseconds);
@@ -79,6 +81,7 @@ namespace ServiceSolaris.Tests
                 return null;
             string text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
             box.Invoke(new Action(box.Close));
+            clicked.AsyncWaitHandle.WaitOne();
             return text;
         }
 
