@@ -12,7 +12,8 @@ namespace ServiceSolaris.Tests
 {
     // Runs the program's Main, in a new current folder (where the C:\Belbelix\... paths are plain
     // file names), and works its Configuracao as a user would. Every run takes the same UI thread:
-    // under Mono, await in a form does not come back on a second UI thread.
+    // under Mono, await in a form does not come back on a second UI thread. A control touched from
+    // another thread throws there, as under a debugger on Windows.
     sealed class Configurator : IDisposable
     {
         private static readonly BlockingCollection<Action> runs = new BlockingCollection<Action>();
@@ -25,6 +26,7 @@ namespace ServiceSolaris.Tests
             Thread ui = new Thread(() => { foreach (Action run in runs.GetConsumingEnumerable()) run(); }) { IsBackground = true };
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();
+            Control.CheckForIllegalCrossThreadCalls = true;
         }
 
         public Configurator(int cameras, params string[] configLines)

@@ -152,7 +152,10 @@ namespace ServiceSolaris
             g.DrawString(now.ToString(), this.Font, brush, new PointF(5, 5));
             brush.Dispose();
             g.Dispose();
-            pictureBox_VSP1.Image = image;
+            // NewFrame comes on the camera's thread, and the player disposes this frame on the
+            // next one: the picture box gets a copy, set on the UI thread, and drops its last one.
+            Bitmap copia = (Bitmap)image.Clone();
+            pictureBox_VSP1.BeginInvoke(new Action(() => { Image anterior = pictureBox_VSP1.Image; pictureBox_VSP1.Image = copia; anterior?.Dispose(); }));
         }
 
         private void videoSourcePlayer2_NewFrame(object sender, ref Bitmap image)
@@ -164,7 +167,8 @@ namespace ServiceSolaris
             g.DrawString(now.ToString(), this.Font, brush, new PointF(5, 5));
             brush.Dispose();
             g.Dispose();
-            pictureBox_VSP2.Image = image;
+            Bitmap copia = (Bitmap)image.Clone();
+            pictureBox_VSP2.BeginInvoke(new Action(() => { Image anterior = pictureBox_VSP2.Image; pictureBox_VSP2.Image = copia; anterior?.Dispose(); }));
         }
 
         private void videoSourcePlayer3_NewFrame(object sender, ref Bitmap image)
@@ -176,7 +180,8 @@ namespace ServiceSolaris
             g.DrawString(now.ToString(), this.Font, brush, new PointF(5, 5));
             brush.Dispose();
             g.Dispose();
-            pictureBox_VSP3.Image = image;
+            Bitmap copia = (Bitmap)image.Clone();
+            pictureBox_VSP3.BeginInvoke(new Action(() => { Image anterior = pictureBox_VSP3.Image; pictureBox_VSP3.Image = copia; anterior?.Dispose(); }));
         }
 
         //Método que valida as entradas dos ComboBoxs

@@ -1,5 +1,5 @@
-// Stand-in for AForge.Controls.VideoSourcePlayer (see DirectShow.cs): hands each frame of its
-// camera to the UI thread, raises NewFrame with it there, keeps it and paints it.
+// Stand-in for AForge.Controls.VideoSourcePlayer (see DirectShow.cs): raises NewFrame with each
+// frame of its camera on the camera's thread, keeps the frame and paints it.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -37,37 +37,36 @@ namespace AForge.Controls
             VideoSource.WaitForStop();
         }
 
-        // Runs on the camera's thread; BeginInvoke does not wait, so WaitForStop on the UI thread
-        // cannot deadlock.
+        // Runs on the camera's thread, and so does NewFrame, as with the real player. The frame
+        // is kept for painting until the next one replaces and disposes it.
         private void OnFrame(Bitmap image)
-        {
-            try
-            {
-                BeginInvoke(new Action(() => ShowFrame(image)));
-            }
-            catch (InvalidOperationException)
-            {
-                image.Dispose(); // the player's window is gone
-            }
-        }
-
-        private void ShowFrame(Bitmap image)
         {
             if (!running)
             {
                 image.Dispose();
                 return;
             }
-            NewFrame?.Invoke(this, ref image);
-            frame?.Dispose();
-            frame = image;
-            Invalidate();
+            try
+            {
+                NewFrame?.Invoke(this, ref image);
+                lock (this)
+                {
+                    frame?.Dispose();
+                    frame = image;
+                }
+                BeginInvoke(new Action(Invalidate));
+            }
+            catch (InvalidOperationException) when (!IsHandleCreated)
+            {
+                // the window is gone
+            }
         }
 
         protected override void OnPaint(PaintEventArgs e)
         {
-            if (frame != null)
-                e.Graphics.DrawImage(frame, ClientRectangle);
+            lock (this)
+                if (frame != null)
+                    e.Graphics.DrawImage(frame, ClientRectangle);
             base.OnPaint(e);
         }
 
