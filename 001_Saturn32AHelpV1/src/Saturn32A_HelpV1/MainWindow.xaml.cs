@@ -71,14 +71,15 @@ namespace Saturn32A_HelpV1
                                 break;
 
                             var textRange = new TextRange(start, end);
-                            // Only the first match in each segment is used, and the comparison is
-                            // case-sensitive. Searching "ab" in a run "ab ab" highlights
-                            // characters 0 to 2 and leaves the second "ab" plain. Text that
-                            // crosses two segments, such as a word that is part bold and part
-                            // plain, is never matched, because each segment is searched on its
-                            // own.
-                            var index = textRange.Text.IndexOf(pesquisa);
-                            if (index >= 0)
+                            // Every match in each segment is used, from the last to the first:
+                            // a highlight splits the run only after the earlier matches, so their
+                            // offsets from start stay right. The comparison is case-sensitive.
+                            // Searching "ab" in a run "ab ab" highlights characters 3 to 5, then
+                            // 0 to 2. Text that crosses two segments, such as a word that is part
+                            // bold and part plain, is never matched, because each segment is
+                            // searched on its own.
+                            var index = textRange.Text.LastIndexOf(pesquisa);
+                            while (index >= 0)
                             {
                                 // The offset counts symbols from start. Inside a single text run
                                 // one character is one symbol, so the string index maps straight
@@ -94,6 +95,7 @@ namespace Saturn32A_HelpV1
                                 // Highlights from several terms stay on the page until an empty
                                 // search clears them all.
                                 textRangeToSearch.ApplyPropertyValue(TextElement.BackgroundProperty, new SolidColorBrush(Colors.Aquamarine));
+                                index = index > 0 ? textRange.Text.LastIndexOf(pesquisa, index - 1) : -1;
 
 
 
