@@ -37,8 +37,9 @@ namespace AForge.Controls
             VideoSource.WaitForStop();
         }
 
-        // Runs on the camera's thread, and so does NewFrame, as with the real player. The frame
-        // is kept for painting until the next one replaces and disposes it.
+        // Runs on the camera's thread, and so does NewFrame, as with the real player; one camera
+        // at a time, as Mono's libgdiplus breaks when several threads draw text at once.
+        // The frame is kept for painting until the next one replaces and disposes it.
         private void OnFrame(Bitmap image)
         {
             if (!running)
@@ -48,7 +49,8 @@ namespace AForge.Controls
             }
             try
             {
-                NewFrame?.Invoke(this, ref image);
+                lock (typeof(VideoSourcePlayer))
+                    NewFrame?.Invoke(this, ref image);
                 lock (this)
                 {
                     frame?.Dispose();
