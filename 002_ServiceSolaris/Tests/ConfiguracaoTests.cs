@@ -35,7 +35,7 @@ namespace ServiceSolaris.Tests
         }
 
         [Fact]
-        public void C1_each_camera_gets_a_live_view_with_a_red_timestamp_and_the_buttons_come_back_after_3_s()
+        public void Each_camera_gets_a_live_view_with_a_red_timestamp_and_the_buttons_come_back_after_3_s()
         {
             using (var app = new Configurator(3))
             {
@@ -60,7 +60,7 @@ namespace ServiceSolaris.Tests
         [Theory]
         [InlineData(0)]
         [InlineData(4)]
-        public void C1_no_live_view_with_0_or_more_than_3_cameras(int cameras)
+        public void No_live_view_with_0_or_more_than_3_cameras(int cameras)
         {
             using (var app = new Configurator(cameras))
             {
@@ -71,7 +71,7 @@ namespace ServiceSolaris.Tests
         }
 
         [Fact]
-        public void C2_camera_settings_open_the_property_page_of_a_present_camera_only()
+        public void Camera_settings_open_the_property_page_of_a_present_camera_only()
         {
             using (var app = new Configurator(1))
             {
@@ -84,7 +84,7 @@ namespace ServiceSolaris.Tests
         }
 
         [Fact]
-        public void C3_boxes_offer_the_three_positions_and_GRAVAR_is_enabled_by_three_different_ones()
+        public void Boxes_offer_the_three_positions_and_GRAVAR_is_enabled_by_three_different_ones()
         {
             using (var app = new Configurator(3))
             {
@@ -100,7 +100,7 @@ namespace ServiceSolaris.Tests
         }
 
         [Fact]
-        public void C4_GRAVAR_writes_each_position_with_its_box_camera_index()
+        public void GRAVAR_writes_each_position_with_its_box_camera_index()
         {
             using (var app = new Configurator(3, "ModeloTopo=A;"))
             {
@@ -114,7 +114,7 @@ namespace ServiceSolaris.Tests
         [Theory]
         [InlineData("ModeloTopo=M;", CT4000)]
         [InlineData("ModeloTopo=B;", Config)]
-        public void C4_ModeloTopo_picks_the_file_and_its_other_lines_stay(string modelo, string file)
+        public void ModeloTopo_picks_the_file_and_its_other_lines_stay(string modelo, string file)
         {
             using (var app = new Configurator(3, "Versão=1", modelo, "CONECTORCENTRAL=9"))
             {
@@ -130,7 +130,7 @@ namespace ServiceSolaris.Tests
         }
 
         [Fact]
-        public void C4_a_repeated_position_is_refused_the_boxes_are_cleared_and_nothing_is_written()
+        public void A_repeated_position_is_refused_the_boxes_are_cleared_and_nothing_is_written()
         {
             using (var app = new Configurator(3, "ModeloTopo=A;"))
             {
@@ -145,7 +145,7 @@ namespace ServiceSolaris.Tests
         }
 
         [Fact]
-        public void C5_VOLTAR_closes_the_configurator_and_the_program_runs_until_Principal_is_closed()
+        public void VOLTAR_closes_the_configurator_and_the_program_runs_until_Principal_is_closed()
         {
             using (var app = new Configurator(3))
             {
