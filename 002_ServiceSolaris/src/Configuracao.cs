@@ -45,7 +45,7 @@ namespace ServiceSolaris
             InitializeComponent();
         }
 
-		private async void FormMain_Load_1(object sender, EventArgs e)
+		private async void Configuracao_Load(object sender, EventArgs e)
         {
             lbAvisoCameras.Text = "     Abrindo Câmeras - Aguarde...";
             lbAvisoCameras.Visible = true;
@@ -756,7 +756,7 @@ namespace ServiceSolaris
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Configuracão das Câmeras - Saturn 32 A";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.FormMain_Load_1);
+            this.Load += new System.EventHandler(this.Configuracao_Load);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.panel1.ResumeLayout(false);
