@@ -11,14 +11,14 @@ namespace ServiceSolaris
         public static string pathFile;
 
         // One character a byte, so that every other line is written back as it was read.
-        private static readonly Encoding bytes = Encoding.GetEncoding(28591);
+        private static readonly Encoding latin1 = Encoding.GetEncoding(28591);
 
         // All that follows "key=" on the key's line; "" when the file or the key is absent.
         public static string SearchValue(string key)
         {
             if (!File.Exists(pathFile))
                 return "";
-            string line = File.ReadAllLines(pathFile, bytes).FirstOrDefault(l => l.StartsWith(key + "="));
+            string line = File.ReadAllLines(pathFile, latin1).FirstOrDefault(l => l.StartsWith(key + "="));
             return line == null ? "" : line.Substring(key.Length + 1);
         }
 
@@ -26,13 +26,13 @@ namespace ServiceSolaris
         // file, when the key is absent.
         public static void UpdateIni(string key, string value)
         {
-            List<string> lines = File.Exists(pathFile) ? File.ReadAllLines(pathFile, bytes).ToList() : new List<string>();
+            List<string> lines = File.Exists(pathFile) ? File.ReadAllLines(pathFile, latin1).ToList() : new List<string>();
             int index = lines.FindIndex(l => l.StartsWith(key + "="));
             if (index < 0)
                 lines.Add(key + "=" + value);
             else
                 lines[index] = key + "=" + value;
-            File.WriteAllLines(pathFile, lines, bytes);
+            File.WriteAllLines(pathFile, lines, latin1);
         }
     }
 }
