@@ -51,8 +51,6 @@ namespace Saturn32A_HelpV1
                     // empty box takes the clearing branch.
                     if (textboxProcurar.Text.Length > 0)
                     {
-                        TextRange textRangeWholeDocument = new TextRange(flowDocument.ContentStart, flowDocument.ContentEnd);
-
                         string pesquisa = textboxProcurar.Text;
 
                         var start = flowDocument.ContentStart;
